@@ -1,0 +1,7 @@
+namespace InterfaceUI
+{
+    public interface InterfaceRender
+    {
+        void render();
+    }
+}
