@@ -1,4 +1,4 @@
-#:project ../004_Visitor/Visitor.csproj
+#:project ../Visitor/Visitor.csproj
 using System;
 using Visitor;
 
